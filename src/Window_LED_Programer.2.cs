@@ -519,7 +519,7 @@ namespace WindowsApplication2
                             {
                                 checkBox_enable_xx_compensate.Checked = false;
                             }
-                            else if ((read_byte[send_long + 60] & 0x18) == 0x01)
+                            else if ((read_byte[send_long + 60] & 0x18) == 0x08)
                             {
                                 checkBox_enable_xx_compensate.Checked = true;
                             }

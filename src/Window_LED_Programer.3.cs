@@ -69,7 +69,6 @@ namespace WindowsApplication2
         private Label label_time_H;
         private CheckBox checkBox_enable__middnight;
         
-        public bool bOsramver = false;
 
 
 
