@@ -9,7 +9,7 @@ namespace WindowsApplication2.Tests
         static readonly byte[] Probe = { 0x80, 0x7F, 0xA2, 0x01, 0xDD, 0xDE };
 
         // Registers 31..41; 37..41 hold the model id.
-        public static byte[] ProbeReply(byte id)
+        internal static byte[] ProbeReply(byte id)
         {
             byte high = (byte)(id == 0xFF ? 0xFF : 0);
             return Driver.Frame(0xA2, Driver.Words(0, 0, 0, 0, 95, 65, high, high, high, high, id));
