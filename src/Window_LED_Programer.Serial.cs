@@ -67,7 +67,9 @@ namespace WindowsApplication2
             }
             catch (Exception ex)
             {
+                // 串口已失效（编程器断开）：关闭，之后由 timer1 的超时处理
                 read_num_now = 0;
+                serialPort1.Close();
                 MessageBox.Show(ex.Message + "串口读取");
             }
         }
@@ -162,6 +164,9 @@ namespace WindowsApplication2
             }
             catch
             {
+                // 串口打不开：解锁，超时后显示连接失败
+                comboBox_com.Enabled = true;
+                comboBox_boud.Enabled = true;
                 flag_send = 11;
                 time1_count = 0;
             }
