@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace WindowsApplication2
