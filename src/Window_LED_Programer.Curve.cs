@@ -6,6 +6,28 @@ namespace WindowsApplication2
 {
     public partial class Window_LED_Programer : Form
     {
+        // Steps 1..7 of tabPage2_1 and the 14 compensation pairs of tabPage1, in order.
+        CheckBox[] time_ctr_steps
+        {
+            get { return new CheckBox[] { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 }; }
+        }
+        NumericUpDown[] time_ctr_H
+        {
+            get { return new NumericUpDown[] { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 }; }
+        }
+        NumericUpDown[] time_ctr_M
+        {
+            get { return new NumericUpDown[] { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 }; }
+        }
+        TextBox[] compensate_kH
+        {
+            get { return new TextBox[] { textBox_kH1, textBox_kH2, textBox_kH3, textBox_kH4, textBox_kH5, textBox_kH6, textBox_kH7, textBox_kH8, textBox_kH9, textBox_kH10, textBox_kH11, textBox_kH12, textBox_kH13, textBox_kH14 }; }
+        }
+        TextBox[] compensate_IP
+        {
+            get { return new TextBox[] { textBox_IP1, textBox_IP2, textBox_IP3, textBox_IP4, textBox_IP5, textBox_IP6, textBox_IP7, textBox_IP8, textBox_IP9, textBox_IP10, textBox_IP11, textBox_IP12, textBox_IP13, textBox_IP14 }; }
+        }
+
         /// <summary>
         /// Raises the step levels P0..P7 that lie below the minimum level (textBox_min_value).
         /// </summary>
@@ -31,9 +53,9 @@ namespace WindowsApplication2
         /// </summary>
         public ushort check_all_time_ctr_long()
         {
-            CheckBox[] steps = { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 };
-            NumericUpDown[] H = { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 };
-            NumericUpDown[] M = { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 };
+            CheckBox[] steps = time_ctr_steps;
+            NumericUpDown[] H = time_ctr_H;
+            NumericUpDown[] M = time_ctr_M;
             decimal sum = 0;
             for (int i = 0; i < 7; i++)
             {
@@ -82,8 +104,8 @@ namespace WindowsApplication2
         /// </summary>
         public void paint_tabPage1_curve()
         {
-            TextBox[] kH = { textBox_kH1, textBox_kH2, textBox_kH3, textBox_kH4, textBox_kH5, textBox_kH6, textBox_kH7, textBox_kH8, textBox_kH9, textBox_kH10, textBox_kH11, textBox_kH12, textBox_kH13, textBox_kH14 };
-            TextBox[] IP = { textBox_IP1, textBox_IP2, textBox_IP3, textBox_IP4, textBox_IP5, textBox_IP6, textBox_IP7, textBox_IP8, textBox_IP9, textBox_IP10, textBox_IP11, textBox_IP12, textBox_IP13, textBox_IP14 };
+            TextBox[] kH = compensate_kH;
+            TextBox[] IP = compensate_IP;
             System.Drawing.Graphics formGraphics = this.tabPage1.CreateGraphics();
             System.Drawing.Pen myPen = new System.Drawing.Pen(System.Drawing.Color.CadetBlue);
             formGraphics.DrawLine(myPen, 35, 5, 35, 285);

@@ -269,9 +269,9 @@ namespace WindowsApplication2
                 w[5] = Convert.ToByte(textBox_on_value.Text);
                 w[6] = (byte)(checkBox_time_ctr0.Checked ? numericUpDown_time_ctr_S0.Value : 0);
                 w[7] = (byte)numericUpDown_time_ctr_P0.Value;
-                CheckBox[] steps = { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 };
-                NumericUpDown[] H = { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 };
-                NumericUpDown[] M = { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 };
+                CheckBox[] steps = time_ctr_steps;
+                NumericUpDown[] H = time_ctr_H;
+                NumericUpDown[] M = time_ctr_M;
                 NumericUpDown[] P = { numericUpDown_time_ctr_P1, numericUpDown_time_ctr_P2, numericUpDown_time_ctr_P3, numericUpDown_time_ctr_P4, numericUpDown_time_ctr_P5, numericUpDown_time_ctr_P6, numericUpDown_time_ctr_P7 };
                 for (int i = 0; i < 7; i++)
                 {
@@ -287,8 +287,8 @@ namespace WindowsApplication2
                 w[30] = (byte)(Array.IndexOf(new string[] { "0--5V", "0--10V", "0--3.3V", "0--9V" }, comboBox_dimming_vol.Text.Replace("1--10V", "0--10V")) & 0x07);
                 w[30] |= (byte)((checkBox_enable_xx_compensate.Checked ? 0x08 : 0) | (checkBox_enable_opposite.Checked ? 0x20 : 0) | (checkBox_enable_up_pull.Checked ? 0x40 : 0));
                 w[35] = (byte)model;//型号 40 位，高位在前
-                TextBox[] kH = { textBox_kH1, textBox_kH2, textBox_kH3, textBox_kH4, textBox_kH5, textBox_kH6, textBox_kH7, textBox_kH8, textBox_kH9, textBox_kH10, textBox_kH11, textBox_kH12, textBox_kH13, textBox_kH14 };
-                TextBox[] IP = { textBox_IP1, textBox_IP2, textBox_IP3, textBox_IP4, textBox_IP5, textBox_IP6, textBox_IP7, textBox_IP8, textBox_IP9, textBox_IP10, textBox_IP11, textBox_IP12, textBox_IP13, textBox_IP14 };
+                TextBox[] kH = compensate_kH;
+                TextBox[] IP = compensate_IP;
                 for (int i = 0; i < 14; i++)
                 {
                     w[36 + i * 2] = (byte)(Convert.ToByte(kH[i].Text) & 0x7F);
