@@ -84,10 +84,8 @@ namespace WindowsApplication2
                 }
 
                 time_S++;
-                // Seconds, minutes and hours roll over in a chain. time_S and time_M are never
-                // reset to 0 here, so a minute or hour rolls over on every tick after the first
-                // time it reaches 60.
-                if (time_S >= 60) { time_M++; if (time_M >= 60) { time_H++; if (time_H >= 24) time_H = 0; } }
+                // Seconds, minutes and hours roll over in a chain.
+                if (time_S >= 60) { time_S = 0; time_M++; if (time_M >= 60) { time_M = 0; time_H++; if (time_H >= 24) time_H = 0; } }
                 if ((label_connect_status.ForeColor == Color.Red) || (label_connect_status.ForeColor == Color.Green))
                 {
                     label_connect_status.ForeColor = Color.BlueViolet;
@@ -390,12 +388,12 @@ namespace WindowsApplication2
                         // 5 give "95.05". The current is scaled by 100/95.05, and adding
                         // 0.44444445 before truncating rounds up any fraction of about 0.56 or
                         // more.
-                        if (AdjIH <= 100 && AdjIL < 100 && AdjIH > 0)
+                        // Text in textBox_AdjustMaxI that is not a number skips the calibration.
+                        Int16 AdjustMaxI;
+                        if (AdjIH <= 100 && AdjIL < 100 && AdjIH > 0 && Int16.TryParse(textBox_AdjustMaxI.Text, out AdjustMaxI))
                         {
                             double temp_num;
-                            // Convert.ToInt16 throws FormatException on empty or non-numeric text;
-                            // nothing here catches it.
-                            int AdjustI = System.Convert.ToInt16(textBox_AdjustMaxI.Text);
+                            int AdjustI = AdjustMaxI;
                             string s = System.Convert.ToString(AdjIH);
                             if (AdjIL < 10)
                                 s += ".0" + System.Convert.ToString(AdjIL);
@@ -1931,10 +1929,10 @@ namespace WindowsApplication2
                             }
 
                         }
-                        // One more byte is read before the buffer is cleared; if none is waiting,
-                        // ReadByte blocks until SerialPort.ReadTimeout, and the default is no
-                        // timeout.
-                        temp = (Byte)(serialPort1.ReadByte());
+                        // One more byte is read before the buffer is cleared, only when one is
+                        // waiting: ReadByte would block with no read timeout set.
+                        if (serialPort1.BytesToRead > 0)
+                            temp = (Byte)(serialPort1.ReadByte());
                     }
                     // Leftover input is discarded, so a late partial reply is not mixed into the
                     // next read.

@@ -89,7 +89,7 @@ namespace WindowsApplication2
             ushort[] time_hour = new ushort[8];
             ushort[] time_minute = new ushort[8];
             ushort[] time_pwm = new ushort[8];
-            byte drawmcounter = 0;
+            int drawmcounter = 0;
 
 
             if (checkBox_enable__middnight.Checked == false)//3OCLOCK ver 

@@ -101,6 +101,7 @@ namespace WindowsApplication2
                     // the order the arrays are filled below.
                     flag_series_model = 0;
                     i = 0;
+                    series_count = 0;
                     j = 0;
                     m = 0;
                     while (!sr.EndOfStream)
@@ -357,9 +358,9 @@ namespace WindowsApplication2
                             else if ((char_buf == ',') && (str_buf != ""))
                             {
                                 // Minimum dimming level is a percentage, 0 to 100. The value is
-                                // cast to byte first and then checked against 100.
+                                // cast to byte, and the value as read is checked against 100.
                                 min_I_buf[i - 1, j] = (byte)Convert.ToDouble(str_buf);
-                                if (min_I_buf[i - 1, j] > 100)
+                                if (Convert.ToDouble(str_buf) > 100)
                                 {
                                     if (flag_language == 0)
                                     {
@@ -527,7 +528,7 @@ namespace WindowsApplication2
                                 // Shut-off level is a percentage, 0 to 100, checked the same way
                                 // as the minimum level.
                                 off_I_buf[i - 1, j] = (byte)Convert.ToDouble(str_buf);
-                                if (off_I_buf[i - 1, j] > 100)
+                                if (Convert.ToDouble(str_buf) > 100)
                                 {
                                     if (flag_language == 0)
                                     {
@@ -573,7 +574,7 @@ namespace WindowsApplication2
                                 // off 10 with on 11 stops the parse. The 2-point gap keeps the
                                 // output from toggling around a single threshold.
                                 on_I_buf[i - 1, j] = (byte)Convert.ToDouble(str_buf);
-                                if (on_I_buf[i - 1, j] > 100)
+                                if (Convert.ToDouble(str_buf) > 100)
                                 {
                                     if (flag_language == 0)
                                     {
@@ -630,7 +631,7 @@ namespace WindowsApplication2
                                 // inclusive; 49 or 121 stops the parse.
                                 otp_buf[i - 1, j] = (byte)Convert.ToDouble(str_buf);	//寄存器35 配置温度保护点
 																
-                                if ((otp_buf[i - 1, j] > 120) || (otp_buf[i - 1, j] < 50))	//寄存器35 OTP保护点范围
+                                if ((Convert.ToDouble(str_buf) > 120) || (otp_buf[i - 1, j] < 50))	//寄存器35 OTP保护点范围
                                 {
                                     if (flag_language == 0)
                                     {
@@ -852,8 +853,8 @@ namespace WindowsApplication2
                     textBox_Max_U.Text = Convert.ToString(ed_U);
                     textBox_Max_P.Text = Convert.ToString(ed_P);
 
-                    // The reader and stream are closed only on this path. When an exception jumps
-                    // to the catch, they are left to be collected later.
+                    // The reader and stream are closed here; finally closes the stream also
+                    // when an exception jumps to the catch.
                     sr.Close();
                     fs.Close();
                 }
@@ -862,6 +863,10 @@ namespace WindowsApplication2
                     // Any exception, including out-of-range indexes from a file with more series
                     // or models than the arrays hold, ends up here as a plain message.
                     MessageBox.Show(e.Message);
+                }
+                finally
+                {
+                    fs.Close();
                 }
             }
             else

@@ -16,14 +16,14 @@ namespace WindowsApplication2.Tests
             0, 100, 10, 99, 20, 98, 30, 97, 40, 96, 50, 95, 60, 94, 70, 93, 80, 92, 90, 91, 100, 90, 110, 90, 120, 90, 127, 89
         };
 
-        static void ReadInfo(Driver d, byte[] frame)
+        static void ReadInfo(Driver d, byte[] frame, int length = 86)
         {
             d.Get<Button>("button_read_driver_test").PerformClick();
             Assert.Equal(new byte[] { 0x80, 0x7F, 0xAD, 0x01, 0xDD, 0xDE }, d.Request());
-            byte[] padded = new byte[86];
+            byte[] padded = new byte[length];
             frame.CopyTo(padded, 0);
             d.Peer.Write(padded, 0, padded.Length);
-            for (int i = 0; i < 100 && d.Get<System.IO.Ports.SerialPort>("serialPort1").BytesToRead < 86; i++)
+            for (int i = 0; i < 100 && d.Get<System.IO.Ports.SerialPort>("serialPort1").BytesToRead < length; i++)
                 Thread.Sleep(20);
             d.TimeOut();
         }
@@ -48,6 +48,19 @@ namespace WindowsApplication2.Tests
                 Assert.Equal("4", d.Text("textBox_X"));
                 Assert.Equal(" 128 127 173 52", d.Text("textBox_file"));
                 Assert.Equal(0, d.Form.flag_send);
+            }
+        }
+
+        [Fact]
+        public void A_reply_with_nothing_after_its_checksum_is_read_without_waiting_for_more()
+        {
+            using (var d = new Driver(port: true))
+            {
+                d.OpenPort();
+                d.Get<System.IO.Ports.SerialPort>("serialPort1").ReadTimeout = 2000;   // a read that waits fails, not hangs
+                byte[] frame = Driver.Frame(0xAD, Info);
+                ReadInfo(d, frame, frame.Length);
+                Assert.Equal("Succeed", d.Text("label_connect_status"));
             }
         }
 

@@ -34,6 +34,20 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void The_clock_rolls_seconds_into_minutes_and_hours()
+        {
+            using (var d = new Driver())
+            {
+                d.Form.time_S = 59;
+                d.Form.time_M = 59;
+                d.Form.time_H = 23;
+                d.ShowResults();
+                d.ShowResults();
+                Assert.Equal(new[] { 1, 0, 0 }, new[] { d.Form.time_S, d.Form.time_M, d.Form.time_H });
+            }
+        }
+
+        [Fact]
         public void A_wrong_or_missing_model_file_is_reported()
         {
             using (var d = new Driver())

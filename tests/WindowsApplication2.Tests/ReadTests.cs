@@ -86,6 +86,25 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void A_calibration_box_that_holds_no_number_skips_only_the_calibration()
+        {
+            using (var d = new Driver(port: true))
+            {
+                d.OpenPort();
+                d.Get<TextBox>("textBox_AdjustMaxI").Text = "";
+                byte[] p = Parameters();
+                p[70] = 95; p[71] = 5;          // calibrated at 95.05 %
+                Read(d, p);
+                Assert.Equal("Read data successfully", d.Text("label_connect_status"));
+                Assert.Equal("100", d.Text("textBox_OTP"));
+                d.Request();                    // the record request
+                d.Get<TextBox>("textBox_AdjustMaxI").Text = "1000";
+                Read(d, p);
+                Assert.Equal("1052", d.Text("textBox_adjustTest"));
+            }
+        }
+
+        [Fact]
         public void A_time_step_out_of_range_leaves_the_shown_steps()
         {
             using (var d = new Driver(port: true))
