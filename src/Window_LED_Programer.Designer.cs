@@ -32,7 +32,7 @@ namespace WindowsApplication2
             this.label1 = new System.Windows.Forms.Label();
             this.comboBox_com = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.comboBox_boud = new System.Windows.Forms.ComboBox();
+            this.comboBox_baud = new System.Windows.Forms.ComboBox();
             this.button_connect = new System.Windows.Forms.Button();
             this.label_connect_status = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace WindowsApplication2
             this.label19 = new System.Windows.Forms.Label();
             this.numericUpDown_Reference_days = new System.Windows.Forms.NumericUpDown();
             this.label20 = new System.Windows.Forms.Label();
-            this.numericUpDown_defualt_H = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_default_H = new System.Windows.Forms.NumericUpDown();
             this.label21 = new System.Windows.Forms.Label();
             this.textBox_file = new System.Windows.Forms.TextBox();
             this.checkBox_enable_compensate = new System.Windows.Forms.CheckBox();
@@ -184,14 +184,14 @@ namespace WindowsApplication2
             this.checkBox_update_time_dimming = new System.Windows.Forms.CheckBox();
             this.label45 = new System.Windows.Forms.Label();
             this.numericUpDown1_adaptRefDay = new System.Windows.Forms.NumericUpDown();
-            this.checkBox_enable__middnight = new System.Windows.Forms.CheckBox();
+            this.checkBox_enable_midnight = new System.Windows.Forms.CheckBox();
             this.label46 = new System.Windows.Forms.Label();
             this.comboBox_MiddTime = new System.Windows.Forms.ComboBox();
             this.label47 = new System.Windows.Forms.Label();
             this.numericUpDown_refDay2 = new System.Windows.Forms.NumericUpDown();
             this.label48 = new System.Windows.Forms.Label();
-            this.comboBox_initrailTime_Hour = new System.Windows.Forms.ComboBox();
-            this.comboBox_initrailTime_Minute = new System.Windows.Forms.ComboBox();
+            this.comboBox_initialTime_Hour = new System.Windows.Forms.ComboBox();
+            this.comboBox_initialTime_Minute = new System.Windows.Forms.ComboBox();
             this.label49 = new System.Windows.Forms.Label();
             this.textBox_realTime = new System.Windows.Forms.TextBox();
             this.label_time_graphic_0 = new System.Windows.Forms.Label();
@@ -225,7 +225,7 @@ namespace WindowsApplication2
             this.label50 = new System.Windows.Forms.Label();
             this.textBox_current_temp = new System.Windows.Forms.TextBox();
             this.label51 = new System.Windows.Forms.Label();
-            this.textBox_Nax_temp = new System.Windows.Forms.TextBox();
+            this.textBox_Max_temp = new System.Windows.Forms.TextBox();
             this.label52 = new System.Windows.Forms.Label();
             this.textBox_Max_temp_time1 = new System.Windows.Forms.TextBox();
             this.label53 = new System.Windows.Forms.Label();
@@ -235,13 +235,13 @@ namespace WindowsApplication2
             this.label55 = new System.Windows.Forms.Label();
             this.textBox_work_time_Y = new System.Windows.Forms.TextBox();
             this.label56 = new System.Windows.Forms.Label();
-            this.textBox_vesion_high = new System.Windows.Forms.TextBox();
+            this.textBox_version_high = new System.Windows.Forms.TextBox();
             this.label57 = new System.Windows.Forms.Label();
-            this.textBox_vesion = new System.Windows.Forms.TextBox();
+            this.textBox_version = new System.Windows.Forms.TextBox();
             this.label58 = new System.Windows.Forms.Label();
             this.textBox_X = new System.Windows.Forms.TextBox();
             this.label59 = new System.Windows.Forms.Label();
-            this.tb_progrmTimes = new System.Windows.Forms.TextBox();
+            this.tb_programTimes = new System.Windows.Forms.TextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
@@ -254,7 +254,7 @@ namespace WindowsApplication2
             this.tabPage2_1.SuspendLayout();
             this.tabPage2_2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Reference_days)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_defualt_H)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_default_H)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_S0)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_P0)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_H1)).BeginInit();
@@ -304,19 +304,19 @@ namespace WindowsApplication2
             this.label2.Size = new System.Drawing.Size(30, 15);
             this.label2.Text = "Baud";
             // 
-            // comboBox_boud
+            // comboBox_baud
             // 
-            this.comboBox_boud.Items.AddRange(new object[] {
+            this.comboBox_baud.Items.AddRange(new object[] {
             "4800",
             "9600",
             "19200",
             "38400",
             "57600",
             "115200"});
-            this.comboBox_boud.Location = new System.Drawing.Point(190, 10);
-            this.comboBox_boud.Name = "comboBox_boud";
-            this.comboBox_boud.Size = new System.Drawing.Size(80, 21);
-            this.comboBox_boud.Text = "9600";
+            this.comboBox_baud.Location = new System.Drawing.Point(190, 10);
+            this.comboBox_baud.Name = "comboBox_baud";
+            this.comboBox_baud.Size = new System.Drawing.Size(80, 21);
+            this.comboBox_baud.Text = "9600";
             // 
             // button_connect
             // 
@@ -416,7 +416,7 @@ namespace WindowsApplication2
             // 
             this.tabPage0.Controls.Add(this.textBox_file);
             this.tabPage0.Controls.Add(this.label21);
-            this.tabPage0.Controls.Add(this.numericUpDown_defualt_H);
+            this.tabPage0.Controls.Add(this.numericUpDown_default_H);
             this.tabPage0.Controls.Add(this.label20);
             this.tabPage0.Controls.Add(this.numericUpDown_Reference_days);
             this.tabPage0.Controls.Add(this.label19);
@@ -533,13 +533,13 @@ namespace WindowsApplication2
             // 
             // tabPage3
             // 
-            this.tabPage3.Controls.Add(this.tb_progrmTimes);
+            this.tabPage3.Controls.Add(this.tb_programTimes);
             this.tabPage3.Controls.Add(this.label59);
             this.tabPage3.Controls.Add(this.textBox_X);
             this.tabPage3.Controls.Add(this.label58);
-            this.tabPage3.Controls.Add(this.textBox_vesion);
+            this.tabPage3.Controls.Add(this.textBox_version);
             this.tabPage3.Controls.Add(this.label57);
-            this.tabPage3.Controls.Add(this.textBox_vesion_high);
+            this.tabPage3.Controls.Add(this.textBox_version_high);
             this.tabPage3.Controls.Add(this.label56);
             this.tabPage3.Controls.Add(this.textBox_work_time_Y);
             this.tabPage3.Controls.Add(this.label55);
@@ -549,7 +549,7 @@ namespace WindowsApplication2
             this.tabPage3.Controls.Add(this.label53);
             this.tabPage3.Controls.Add(this.textBox_Max_temp_time1);
             this.tabPage3.Controls.Add(this.label52);
-            this.tabPage3.Controls.Add(this.textBox_Nax_temp);
+            this.tabPage3.Controls.Add(this.textBox_Max_temp);
             this.tabPage3.Controls.Add(this.label51);
             this.tabPage3.Controls.Add(this.textBox_current_temp);
             this.tabPage3.Controls.Add(this.label50);
@@ -882,11 +882,11 @@ namespace WindowsApplication2
             this.label20.Size = new System.Drawing.Size(126, 15);
             this.label20.Text = "First duration (h)";
             // 
-            // numericUpDown_defualt_H
+            // numericUpDown_default_H
             // 
-            this.numericUpDown_defualt_H.Location = new System.Drawing.Point(660, 39);
-            this.numericUpDown_defualt_H.Name = "numericUpDown_defualt_H";
-            this.numericUpDown_defualt_H.Size = new System.Drawing.Size(60, 20);
+            this.numericUpDown_default_H.Location = new System.Drawing.Point(660, 39);
+            this.numericUpDown_default_H.Name = "numericUpDown_default_H";
+            this.numericUpDown_default_H.Size = new System.Drawing.Size(60, 20);
             // 
             // label21
             // 
@@ -1242,14 +1242,14 @@ namespace WindowsApplication2
             // 
             this.tabPage2_1.Controls.Add(this.textBox_realTime);
             this.tabPage2_1.Controls.Add(this.label49);
-            this.tabPage2_1.Controls.Add(this.comboBox_initrailTime_Minute);
-            this.tabPage2_1.Controls.Add(this.comboBox_initrailTime_Hour);
+            this.tabPage2_1.Controls.Add(this.comboBox_initialTime_Minute);
+            this.tabPage2_1.Controls.Add(this.comboBox_initialTime_Hour);
             this.tabPage2_1.Controls.Add(this.label48);
             this.tabPage2_1.Controls.Add(this.numericUpDown_refDay2);
             this.tabPage2_1.Controls.Add(this.label47);
             this.tabPage2_1.Controls.Add(this.comboBox_MiddTime);
             this.tabPage2_1.Controls.Add(this.label46);
-            this.tabPage2_1.Controls.Add(this.checkBox_enable__middnight);
+            this.tabPage2_1.Controls.Add(this.checkBox_enable_midnight);
             this.tabPage2_1.Controls.Add(this.numericUpDown1_adaptRefDay);
             this.tabPage2_1.Controls.Add(this.label45);
             this.tabPage2_1.Controls.Add(this.checkBox_update_time_dimming);
@@ -1692,13 +1692,13 @@ namespace WindowsApplication2
             this.numericUpDown1_adaptRefDay.Name = "numericUpDown1_adaptRefDay";
             this.numericUpDown1_adaptRefDay.Size = new System.Drawing.Size(60, 20);
             // 
-            // checkBox_enable__middnight
+            // checkBox_enable_midnight
             // 
-            this.checkBox_enable__middnight.Location = new System.Drawing.Point(420, 130);
-            this.checkBox_enable__middnight.Name = "checkBox_enable__middnight";
-            this.checkBox_enable__middnight.Size = new System.Drawing.Size(200, 20);
-            this.checkBox_enable__middnight.Text = "Midnight";
-            this.checkBox_enable__middnight.UseVisualStyleBackColor = true;
+            this.checkBox_enable_midnight.Location = new System.Drawing.Point(420, 130);
+            this.checkBox_enable_midnight.Name = "checkBox_enable_midnight";
+            this.checkBox_enable_midnight.Size = new System.Drawing.Size(200, 20);
+            this.checkBox_enable_midnight.Text = "Midnight";
+            this.checkBox_enable_midnight.UseVisualStyleBackColor = true;
             // 
             // label46
             // 
@@ -1747,17 +1747,17 @@ namespace WindowsApplication2
             this.label48.Size = new System.Drawing.Size(140, 15);
             this.label48.Text = "Start time (h : min)";
             // 
-            // comboBox_initrailTime_Hour
+            // comboBox_initialTime_Hour
             // 
-            this.comboBox_initrailTime_Hour.Location = new System.Drawing.Point(560, 217);
-            this.comboBox_initrailTime_Hour.Name = "comboBox_initrailTime_Hour";
-            this.comboBox_initrailTime_Hour.Size = new System.Drawing.Size(50, 21);
+            this.comboBox_initialTime_Hour.Location = new System.Drawing.Point(560, 217);
+            this.comboBox_initialTime_Hour.Name = "comboBox_initialTime_Hour";
+            this.comboBox_initialTime_Hour.Size = new System.Drawing.Size(50, 21);
             // 
-            // comboBox_initrailTime_Minute
+            // comboBox_initialTime_Minute
             // 
-            this.comboBox_initrailTime_Minute.Location = new System.Drawing.Point(620, 217);
-            this.comboBox_initrailTime_Minute.Name = "comboBox_initrailTime_Minute";
-            this.comboBox_initrailTime_Minute.Size = new System.Drawing.Size(50, 21);
+            this.comboBox_initialTime_Minute.Location = new System.Drawing.Point(620, 217);
+            this.comboBox_initialTime_Minute.Name = "comboBox_initialTime_Minute";
+            this.comboBox_initialTime_Minute.Size = new System.Drawing.Size(50, 21);
             // 
             // label49
             // 
@@ -2035,11 +2035,11 @@ namespace WindowsApplication2
             this.label51.Size = new System.Drawing.Size(161, 15);
             this.label51.Text = "Highest temperature (C)";
             // 
-            // textBox_Nax_temp
+            // textBox_Max_temp
             // 
-            this.textBox_Nax_temp.Location = new System.Drawing.Point(200, 39);
-            this.textBox_Nax_temp.Name = "textBox_Nax_temp";
-            this.textBox_Nax_temp.Size = new System.Drawing.Size(100, 20);
+            this.textBox_Max_temp.Location = new System.Drawing.Point(200, 39);
+            this.textBox_Max_temp.Name = "textBox_Max_temp";
+            this.textBox_Max_temp.Size = new System.Drawing.Size(100, 20);
             // 
             // label52
             // 
@@ -2105,11 +2105,11 @@ namespace WindowsApplication2
             this.label56.Size = new System.Drawing.Size(112, 15);
             this.label56.Text = "Hardware version";
             // 
-            // textBox_vesion_high
+            // textBox_version_high
             // 
-            this.textBox_vesion_high.Location = new System.Drawing.Point(200, 174);
-            this.textBox_vesion_high.Name = "textBox_vesion_high";
-            this.textBox_vesion_high.Size = new System.Drawing.Size(100, 20);
+            this.textBox_version_high.Location = new System.Drawing.Point(200, 174);
+            this.textBox_version_high.Name = "textBox_version_high";
+            this.textBox_version_high.Size = new System.Drawing.Size(100, 20);
             // 
             // label57
             // 
@@ -2119,11 +2119,11 @@ namespace WindowsApplication2
             this.label57.Size = new System.Drawing.Size(112, 15);
             this.label57.Text = "Software version";
             // 
-            // textBox_vesion
+            // textBox_version
             // 
-            this.textBox_vesion.Location = new System.Drawing.Point(200, 201);
-            this.textBox_vesion.Name = "textBox_vesion";
-            this.textBox_vesion.Size = new System.Drawing.Size(100, 20);
+            this.textBox_version.Location = new System.Drawing.Point(200, 201);
+            this.textBox_version.Name = "textBox_version";
+            this.textBox_version.Size = new System.Drawing.Size(100, 20);
             // 
             // label58
             // 
@@ -2147,11 +2147,11 @@ namespace WindowsApplication2
             this.label59.Size = new System.Drawing.Size(70, 15);
             this.label59.Text = "Configured";
             // 
-            // tb_progrmTimes
+            // tb_programTimes
             // 
-            this.tb_progrmTimes.Location = new System.Drawing.Point(200, 255);
-            this.tb_progrmTimes.Name = "tb_progrmTimes";
-            this.tb_progrmTimes.Size = new System.Drawing.Size(250, 20);
+            this.tb_programTimes.Location = new System.Drawing.Point(200, 255);
+            this.tb_programTimes.Name = "tb_programTimes";
+            this.tb_programTimes.Size = new System.Drawing.Size(250, 20);
             // 
             // timer1
             // 
@@ -2181,7 +2181,7 @@ namespace WindowsApplication2
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label_connect_status);
             this.Controls.Add(this.button_connect);
-            this.Controls.Add(this.comboBox_boud);
+            this.Controls.Add(this.comboBox_baud);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.comboBox_com);
             this.Controls.Add(this.label1);
@@ -2203,7 +2203,7 @@ namespace WindowsApplication2
             this.tabPage0.PerformLayout();
             this.tabControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Reference_days)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_defualt_H)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_default_H)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_S0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_P0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_time_ctr_H1)).EndInit();
@@ -2239,7 +2239,7 @@ namespace WindowsApplication2
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox comboBox_com;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox comboBox_boud;
+        private System.Windows.Forms.ComboBox comboBox_baud;
         private System.Windows.Forms.Button button_connect;
         private System.Windows.Forms.Label label_connect_status;
         private System.Windows.Forms.Label label3;
@@ -2282,7 +2282,7 @@ namespace WindowsApplication2
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.NumericUpDown numericUpDown_Reference_days;
         private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.NumericUpDown numericUpDown_defualt_H;
+        private System.Windows.Forms.NumericUpDown numericUpDown_default_H;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.CheckBox checkBox_enable_compensate;
         private System.Windows.Forms.Label label22;
@@ -2347,14 +2347,14 @@ namespace WindowsApplication2
         private System.Windows.Forms.Label label47;
         private System.Windows.Forms.NumericUpDown numericUpDown_refDay2;
         private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.ComboBox comboBox_initrailTime_Hour;
-        private System.Windows.Forms.ComboBox comboBox_initrailTime_Minute;
+        private System.Windows.Forms.ComboBox comboBox_initialTime_Hour;
+        private System.Windows.Forms.ComboBox comboBox_initialTime_Minute;
         private System.Windows.Forms.Label label49;
         private System.Windows.Forms.TextBox textBox_realTime;
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.TextBox textBox_current_temp;
         private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.TextBox textBox_Nax_temp;
+        private System.Windows.Forms.TextBox textBox_Max_temp;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.TextBox textBox_Max_temp_time1;
         private System.Windows.Forms.Label label53;
@@ -2364,13 +2364,13 @@ namespace WindowsApplication2
         private System.Windows.Forms.Label label55;
         private System.Windows.Forms.TextBox textBox_work_time_Y;
         private System.Windows.Forms.Label label56;
-        private System.Windows.Forms.TextBox textBox_vesion_high;
+        private System.Windows.Forms.TextBox textBox_version_high;
         private System.Windows.Forms.Label label57;
-        private System.Windows.Forms.TextBox textBox_vesion;
+        private System.Windows.Forms.TextBox textBox_version;
         private System.Windows.Forms.Label label58;
         private System.Windows.Forms.TextBox textBox_X;
         private System.Windows.Forms.Label label59;
-        private System.Windows.Forms.TextBox tb_progrmTimes;
+        private System.Windows.Forms.TextBox tb_programTimes;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Timer timer2;
         private System.IO.Ports.SerialPort serialPort1;

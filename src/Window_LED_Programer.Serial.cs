@@ -109,7 +109,7 @@ namespace WindowsApplication2
             if (serialPort1.IsOpen == false)
             {
                 comboBox_com.Enabled = false;
-                comboBox_boud.Enabled = false;
+                comboBox_baud.Enabled = false;
                 flag_connect_configure = 0;
                 com_count_now = comboBox_com.Items.Count - 1;
                 send_connect_command();
@@ -127,7 +127,7 @@ namespace WindowsApplication2
                     button_connect.Text = "连接";
                 }
                 comboBox_com.Enabled = true;
-                comboBox_boud.Enabled = true;
+                comboBox_baud.Enabled = true;
                 flag_read_ok = 6;
             }
         }
@@ -149,7 +149,7 @@ namespace WindowsApplication2
                 if (serialPort1.IsOpen == false)
                 {
                     serialPort1.PortName = comboBox_com.Text;
-                    serialPort1.BaudRate = Convert.ToInt32(comboBox_boud.Text);
+                    serialPort1.BaudRate = Convert.ToInt32(comboBox_baud.Text);
                     serialPort1.Open();
                     if (flag_language == 0)
                     {
@@ -166,7 +166,7 @@ namespace WindowsApplication2
             {
                 // 串口打不开：解锁，超时后显示连接失败
                 comboBox_com.Enabled = true;
-                comboBox_boud.Enabled = true;
+                comboBox_baud.Enabled = true;
                 flag_send = 11;
                 time1_count = 0;
             }
@@ -176,7 +176,7 @@ namespace WindowsApplication2
         /// <summary>
         /// True when the driver's model id is known (or all ones: no driver on the box).
         /// </summary>
-        public bool contuneGo(UInt64 id)
+        public bool continueGo(UInt64 id)
         {
             if ((id == 0xFFFFFFFFFF) || (id < model_count[0]))
             {
@@ -234,7 +234,7 @@ namespace WindowsApplication2
         {
             if (source == 0)
             {
-                mode = (byte)(checkBox_update_time_dimming.Checked ? 1 : (checkBox_enable__middnight.Checked ? 2 : 0));
+                mode = (byte)(checkBox_update_time_dimming.Checked ? 1 : (checkBox_enable_midnight.Checked ? 2 : 0));
             }
             numericUpDown1_adaptRefDay.Enabled = (mode == 1);
             numericUpDown_refDay2.Enabled = (mode == 2);
@@ -295,8 +295,8 @@ namespace WindowsApplication2
                     w[37 + i * 2] = (byte)((Convert.ToByte(IP[i].Text) - 70) & 0x1F);
                 }
                 w[37] |= (byte)((checkBox_enable_compensate.Checked ? 0x80 : 0) | (checkBox_enable_DVCC.Checked ? 0x20 : 0));
-                w[64] = (byte)(checkBox_update_time_dimming.Checked ? 1 : (checkBox_enable__middnight.Checked ? 2 : 0));
-                w[65] = (byte)(checkBox_enable__middnight.Checked ? numericUpDown_refDay2.Value : numericUpDown1_adaptRefDay.Value);
+                w[64] = (byte)(checkBox_update_time_dimming.Checked ? 1 : (checkBox_enable_midnight.Checked ? 2 : 0));
+                w[65] = (byte)(checkBox_enable_midnight.Checked ? numericUpDown_refDay2.Value : numericUpDown1_adaptRefDay.Value);
                 w[66] = 0xFF;
                 if (comboBox_MiddTime.Text != "")
                 {
@@ -304,9 +304,9 @@ namespace WindowsApplication2
                     w[66] = (byte)((Convert.ToByte(hm[0]) << 2) | (Convert.ToByte(hm[1]) / 15));
                 }
                 w[67] = 0xFF;
-                if (comboBox_initrailTime_Hour.Text != "")
+                if (comboBox_initialTime_Hour.Text != "")
                 {
-                    w[67] = (byte)(((Convert.ToByte(comboBox_initrailTime_Hour.Text) - 7) << 4) | (Convert.ToByte(comboBox_initrailTime_Minute.Text) / 5));
+                    w[67] = (byte)(((Convert.ToByte(comboBox_initialTime_Hour.Text) - 7) << 4) | (Convert.ToByte(comboBox_initialTime_Minute.Text) / 5));
                 }
                 w[68] = (byte)((RealHour * 60 + RealMinu) >> 8);
                 w[69] = (byte)(RealHour * 60 + RealMinu);

@@ -67,7 +67,7 @@ namespace WindowsApplication2
         private Label label_time_H5;
         private Label label_time_H15;
         private Label label_time_H;
-        private CheckBox checkBox_enable__middnight;
+        private CheckBox checkBox_enable_midnight;
         
 
 
@@ -92,7 +92,7 @@ namespace WindowsApplication2
             int drawmcounter = 0;
 
 
-            if (checkBox_enable__middnight.Checked == false)//3OCLOCK ver 
+            if (checkBox_enable_midnight.Checked == false)//3OCLOCK ver 
             {
                 x_t_rate = 0;
                 time_hour = new ushort[8];

@@ -122,10 +122,10 @@ namespace WindowsApplication2
                             return;
                         }
                         // The model id is a 40-bit value built from five bytes at offsets 62 to
-                        // 70, highest byte first. contuneGo decides whether to go on with it; when
+                        // 70, highest byte first. continueGo decides whether to go on with it; when
                         // it returns false the rest of this result is dropped, and flag_read_ok is
                         // already 0.
-                        if (!contuneGo(((UInt64)read_byte[(send_long + 62)] << 32) | ((UInt64)read_byte[(send_long + 64)] << 24) | ((UInt64)read_byte[(send_long + 66)] << 16) | ((UInt64)read_byte[(send_long + 68)] << 8) | ((UInt64)read_byte[(send_long + 70)])))
+                        if (!continueGo(((UInt64)read_byte[(send_long + 62)] << 32) | ((UInt64)read_byte[(send_long + 64)] << 24) | ((UInt64)read_byte[(send_long + 66)] << 16) | ((UInt64)read_byte[(send_long + 68)] << 8) | ((UInt64)read_byte[(send_long + 70)])))
                         {
                             return;
                         }
@@ -287,12 +287,12 @@ namespace WindowsApplication2
                         if (read_byte[send_long + 128] == 0x01)
                         {
                             checkBox_update_time_dimming.Checked = true;
-                            checkBox_enable__middnight.Checked = false;
+                            checkBox_enable_midnight.Checked = false;
                         }
                         else if (read_byte[send_long + 128] == 0x02)
                         {
                             checkBox_update_time_dimming.Checked = false;
-                            checkBox_enable__middnight.Checked = true;
+                            checkBox_enable_midnight.Checked = true;
                         }
                         else
                         {
@@ -301,7 +301,7 @@ namespace WindowsApplication2
                             else
                                 checkBox_update_time_dimming.Checked = false;
 
-                            checkBox_enable__middnight.Checked = false;
+                            checkBox_enable_midnight.Checked = false;
                         }
 
                         // The reference day count is accepted for 1–15. A value outside that range
@@ -310,7 +310,7 @@ namespace WindowsApplication2
                         {
                             if (checkBox_update_time_dimming.Checked == true)
                                 numericUpDown1_adaptRefDay.Value = (decimal)read_byte[send_long + 130];
-                            if (checkBox_enable__middnight.Checked == true)
+                            if (checkBox_enable_midnight.Checked == true)
                                 numericUpDown_refDay2.Value = (decimal)read_byte[send_long + 130];
 
                         }
@@ -351,11 +351,11 @@ namespace WindowsApplication2
                             temp = read_byte[send_long + 134];
                             cj = (Byte)(temp & 0x0F);
 
-                            comboBox_initrailTime_Hour.Text = Convert.ToString((Byte)(((temp & 0xF0) >> 4) + 7));
+                            comboBox_initialTime_Hour.Text = Convert.ToString((Byte)(((temp & 0xF0) >> 4) + 7));
                             if (cj == 0)
-                                comboBox_initrailTime_Minute.Text = "00";
+                                comboBox_initialTime_Minute.Text = "00";
                             else
-                                comboBox_initrailTime_Minute.Text = Convert.ToString((Byte)(cj * 5));
+                                comboBox_initialTime_Minute.Text = Convert.ToString((Byte)(cj * 5));
 
 
                         }
@@ -699,23 +699,23 @@ namespace WindowsApplication2
                         if (read_byte[(send_long + 14)] > 120 )
                         {
                             if (bOsramver == true || bVSVer == true || bMOSOSVIPVer == true)
-                                textBox_Nax_temp.Text = ">" + Convert.ToString(120 - DeltaTC);
+                                textBox_Max_temp.Text = ">" + Convert.ToString(120 - DeltaTC);
                             else
-                                textBox_Nax_temp.Text = ">120";
+                                textBox_Max_temp.Text = ">120";
                         }
                         else if (read_byte[(send_long + 14)] < 50)
                         {
                             if (bOsramver == true || bVSVer == true || bMOSOSVIPVer == true)
-                                textBox_Nax_temp.Text = "< " + Convert.ToString(50 - DeltaTC);
+                                textBox_Max_temp.Text = "< " + Convert.ToString(50 - DeltaTC);
                             else
-                                textBox_Nax_temp.Text = "< 50";
+                                textBox_Max_temp.Text = "< 50";
                         }
                         else
                         {
                             if (bOsramver == true || bVSVer == true || bMOSOSVIPVer == true)
-                                textBox_Nax_temp.Text = Convert.ToString(read_byte[(send_long + 14)] - DeltaTC);
+                                textBox_Max_temp.Text = Convert.ToString(read_byte[(send_long + 14)] - DeltaTC);
                             else
-                                textBox_Nax_temp.Text = Convert.ToString(read_byte[(send_long + 14)]);
+                                textBox_Max_temp.Text = Convert.ToString(read_byte[(send_long + 14)]);
                         }
 
 
@@ -773,20 +773,20 @@ namespace WindowsApplication2
                         // Padded to three digits; for example 7 is shown as "007".
                         if (read_byte[(send_long + 32)] > 99)
                         {
-                            textBox_vesion_high.Text = Convert.ToString(read_byte[(send_long + 32)]);
+                            textBox_version_high.Text = Convert.ToString(read_byte[(send_long + 32)]);
 
                         }
                         else if (read_byte[send_long + 32] > 9)
                         {
-                            textBox_vesion_high.Text = "0" + Convert.ToString(read_byte[(send_long + 32)]);
+                            textBox_version_high.Text = "0" + Convert.ToString(read_byte[(send_long + 32)]);
                         }
                         else
                         {
-                            textBox_vesion_high.Text = "00" + Convert.ToString(read_byte[(send_long + 32)]);
+                            textBox_version_high.Text = "00" + Convert.ToString(read_byte[(send_long + 32)]);
                         }
 
                         // One byte gives a major.minor version; for example 23 becomes "2.3".
-                        textBox_vesion.Text = Convert.ToString(read_byte[(send_long + 34)] / 10) + "." + Convert.ToString(read_byte[(send_long + 34)] % 10);
+                        textBox_version.Text = Convert.ToString(read_byte[(send_long + 34)] / 10) + "." + Convert.ToString(read_byte[(send_long + 34)] % 10);
 
                         if (flag_language == 0)
                         {
@@ -832,7 +832,7 @@ namespace WindowsApplication2
                         // again. Each successful configure adds one to the session count.
                         label_connect_status.ForeColor = Color.Red;
                         u32ProgramTimes++;
-                        tb_progrmTimes.Text = label_connect_status.Text + "：" + Convert.ToString(u32ProgramTimes.ToString() + " 次");
+                        tb_programTimes.Text = label_connect_status.Text + "：" + Convert.ToString(u32ProgramTimes.ToString() + " 次");
                     #endregion
                 }
                 else if (flag_read_ok == 12)
@@ -864,9 +864,9 @@ namespace WindowsApplication2
                 else if (flag_read_ok == 5)
                 {
                     // Result 5: connect reply with the model id at fixed offsets 17–25. When
-                    // contuneGo returns false, flag_read_ok stays 5, so the same reply is checked
+                    // continueGo returns false, flag_read_ok stays 5, so the same reply is checked
                     // again on each result cycle.
-                    if (!contuneGo(((UInt64)read_byte[(17)] << 32) | ((UInt64)read_byte[(19)] << 24) | ((UInt64)read_byte[(21)] << 16) | ((UInt64)read_byte[(23)] << 8) | ((UInt64)read_byte[(25)])))
+                    if (!continueGo(((UInt64)read_byte[(17)] << 32) | ((UInt64)read_byte[(19)] << 24) | ((UInt64)read_byte[(21)] << 16) | ((UInt64)read_byte[(23)] << 8) | ((UInt64)read_byte[(25)])))
                     {
                         return;
                     }
@@ -1144,7 +1144,7 @@ namespace WindowsApplication2
 
                         // When adaptive mode is off, send_lux still holds the on value from byte
                         // 14.
-                        numericUpDown_defualt_H.Value = (decimal)send_lux;//首个普通调光 ，菜单2 的adjust_default_H;
+                        numericUpDown_default_H.Value = (decimal)send_lux;//首个普通调光 ，菜单2 的adjust_default_H;
                     }
 
 
@@ -1978,7 +1978,7 @@ namespace WindowsApplication2
                                     button_connect.Text = "连接";
                                 }
                                 comboBox_com.Enabled = true;
-                                comboBox_boud.Enabled = true;
+                                comboBox_baud.Enabled = true;
                             }
                             if (flag_language == 0)
                             {

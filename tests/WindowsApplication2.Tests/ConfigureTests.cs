@@ -6,9 +6,9 @@ namespace WindowsApplication2.Tests
 {
     public class ConfigureTests
     {
-        static readonly string[] Boxes = { "textBox_Set100_I", "textBox_min_value", "textBox_off_value", "textBox_on_value", "textBox_OTP", "comboBox_dimming_vol", "textBox_kH5", "textBox_IP5", "comboBox_MiddTime", "comboBox_initrailTime_Hour", "comboBox_initrailTime_Minute" };
+        static readonly string[] Boxes = { "textBox_Set100_I", "textBox_min_value", "textBox_off_value", "textBox_on_value", "textBox_OTP", "comboBox_dimming_vol", "textBox_kH5", "textBox_IP5", "comboBox_MiddTime", "comboBox_initialTime_Hour", "comboBox_initialTime_Minute" };
         static readonly string[] Numbers = { "S0", "P0", "H1", "M1", "P1", "H2", "M2", "P2", "H4", "M4", "P4" };
-        static readonly string[] Checks = { "checkBox_time_ctr0", "checkBox_time_ctr2", "checkBox_time_ctr4", "checkBox_output_off_enable", "checkBox_Dim_timer", "checkBox_enable_opposite", "checkBox_enable_up_pull", "checkBox_enable_xx_compensate", "checkBox_enable_compensate", "checkBox_enable_DVCC", "checkBox_enable__middnight" };
+        static readonly string[] Checks = { "checkBox_time_ctr0", "checkBox_time_ctr2", "checkBox_time_ctr4", "checkBox_output_off_enable", "checkBox_Dim_timer", "checkBox_enable_opposite", "checkBox_enable_up_pull", "checkBox_enable_xx_compensate", "checkBox_enable_compensate", "checkBox_enable_DVCC", "checkBox_enable_midnight" };
 
         static object[] Page(Driver d)
         {
@@ -54,7 +54,7 @@ namespace WindowsApplication2.Tests
                 d.Reply(Driver.Frame(0xA4, new byte[] { 0 }));
                 d.ShowResults();
                 Assert.Equal("Succeed", d.Text("label_connect_status"));
-                Assert.Equal("Succeed：1 次", d.Text("tb_progrmTimes"));
+                Assert.Equal("Succeed：1 次", d.Text("tb_programTimes"));
                 Assert.Equal(0, d.Form.flag_connect_configure);
 
                 ReadTests.Read(d, ReadTests.Parameters());

@@ -62,7 +62,7 @@ namespace WindowsApplication2.Tests
                 Assert.Equal("93", d.Text("textBox_IP14"));
                 Assert.Equal("80", d.Text("textBox_IP1"));
                 Assert.True(d.Get<CheckBox>("checkBox_enable_compensate").Checked);
-                Assert.True(d.Get<CheckBox>("checkBox_enable__middnight").Checked);
+                Assert.True(d.Get<CheckBox>("checkBox_enable_midnight").Checked);
                 Assert.Equal("23:15", d.Text("comboBox_MiddTime"));
                 Assert.Equal("6h 30m", d.Text("textBox_realTime"));
                 Assert.Equal(new byte[] { 0x80, 0x7F, 0xA5, 0x01, 0xDD, 0xDE }, d.Request());
@@ -81,7 +81,7 @@ namespace WindowsApplication2.Tests
                 d.ShowResults();
                 Assert.Equal("Succeed", d.Text("label_connect_status"));
                 Assert.Equal(new[] { "65", "74565", ">120", "< 50", "88", "4128", "007", "2.3" },
-                    new[] { "textBox_current_temp", "textBox_gwcs", "textBox_Nax_temp", "textBox_Max_temp_time1", "textBox_Max_temp_time0", "textBox_work_time_Y", "textBox_vesion_high", "textBox_vesion" }.Select(d.Text));
+                    new[] { "textBox_current_temp", "textBox_gwcs", "textBox_Max_temp", "textBox_Max_temp_time1", "textBox_Max_temp_time0", "textBox_work_time_Y", "textBox_version_high", "textBox_version" }.Select(d.Text));
             }
         }
 
