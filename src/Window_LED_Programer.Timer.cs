@@ -19,10 +19,10 @@ namespace WindowsApplication2
         private void timer1_Tick(object sender, EventArgs e)
         {
             String com_num;
-            Byte[] send_byte_adj_mode = new Byte[16];
-            UInt16 send_lux;
+            Byte[] probe_frame = new Byte[16];
+            UInt16 info_value;
             Byte test_flag=0;
-            Byte read_ok = 0;
+            Byte check_sum = 0;
             Byte temp = 0;
             Byte cj = 0;
             UInt32 j;
@@ -955,7 +955,7 @@ namespace WindowsApplication2
 
                         // The earlier series is saved so the code can tell below whether the index
                         // changed.
-                        send_lux = (Byte)(comboBox_series.SelectedIndex);
+                        info_value = (Byte)(comboBox_series.SelectedIndex);
 
                         // The top 3 bits of byte 4 give the series. An unknown code resets the
                         // series and model and sets bit 0 of test_flag.
@@ -989,7 +989,7 @@ namespace WindowsApplication2
                         // change_model_follow_series is called only when the index did not change.
                         // A changed index presumably refreshes the model list through the combo
                         // box's own event.
-                        if (send_lux == (Byte)(comboBox_series.SelectedIndex))
+                        if (info_value == (Byte)(comboBox_series.SelectedIndex))
                         {
                             change_model_follow_series();    //改变系列，改变型号列表；
                         }
@@ -1002,11 +1002,11 @@ namespace WindowsApplication2
 
 
                     //驱动最大电流
-                    send_lux = (UInt16)(((UInt16)read_byte[5] << 8 & 0xFF00) | (UInt16)(read_byte[6] & 0xFF));
+                    info_value = (UInt16)(((UInt16)read_byte[5] << 8 & 0xFF00) | (UInt16)(read_byte[6] & 0xFF));
                     // The word from bytes 5–6 is overwritten straight away, so the maximum current
                     // comes from bytes 7–8, in mA; for example 0x05DC is 1500, shown as 1.5.
-                    send_lux = (UInt16)(((UInt16)read_byte[7] << 8 & 0xFF00) | (UInt16)(read_byte[8] & 0xFF));
-                    textBox_Max_I.Text = Convert.ToString((float)(send_lux / 1000.0));   //mA--转换为A;
+                    info_value = (UInt16)(((UInt16)read_byte[7] << 8 & 0xFF00) | (UInt16)(read_byte[8] & 0xFF));
+                    textBox_Max_I.Text = Convert.ToString((float)(info_value / 1000.0));   //mA--转换为A;
 
                             // 调光策略
 
@@ -1085,28 +1085,28 @@ namespace WindowsApplication2
                     }
 
                     // Percentages above 100 are shown as 10 and do not raise an error flag.
-                    send_lux = (Byte)(read_byte[12] & 0x7F);
-                    if (send_lux > 100)
+                    info_value = (Byte)(read_byte[12] & 0x7F);
+                    if (info_value > 100)
                     {
-                        send_lux = 10;
+                        info_value = 10;
                     }
-                    textBox_min_value.Text = Convert.ToString(send_lux);
+                    textBox_min_value.Text = Convert.ToString(info_value);
 
 
-                    send_lux = (Byte)read_byte[13];
-                    if (send_lux > 100)
+                    info_value = (Byte)read_byte[13];
+                    if (info_value > 100)
                     {
-                        send_lux = 10;
+                        info_value = 10;
                     }
-                    textBox_off_value.Text = Convert.ToString(send_lux);
+                    textBox_off_value.Text = Convert.ToString(info_value);
 
 
-                    send_lux = (Byte)read_byte[14];
-                    if (send_lux > 100)
+                    info_value = (Byte)read_byte[14];
+                    if (info_value > 100)
                     {
-                        send_lux = 10;
+                        info_value = 10;
                     }
-                    textBox_on_value.Text = Convert.ToString(send_lux);
+                    textBox_on_value.Text = Convert.ToString(info_value);
 
 
 
@@ -1119,19 +1119,19 @@ namespace WindowsApplication2
                             // Reference days are valid for 1–15 and the first duration for 1–24; a
                             // value outside these ranges is replaced by a default and sets bit 3
                             // of test_flag.
-                            send_lux = (Byte)(read_byte[15] & 0x3F);//代表调光参考天数；
-                            if ((send_lux < 1) || (send_lux > 15))
+                            info_value = (Byte)(read_byte[15] & 0x3F);//代表调光参考天数；
+                            if ((info_value < 1) || (info_value > 15))
                             {
-                                send_lux = 7;
+                                info_value = 7;
                                 test_flag |= 0x08;
 
                             }
-                            numericUpDown_Reference_days.Value = (decimal)send_lux;  //参考的总天数；
+                            numericUpDown_Reference_days.Value = (decimal)info_value;  //参考的总天数；
                             
-                            send_lux = (Byte)(read_byte[16] & 0x1F);//首个普通调光时长；
-                            if ((send_lux < 1) || (send_lux > 24))
+                            info_value = (Byte)(read_byte[16] & 0x1F);//首个普通调光时长；
+                            if ((info_value < 1) || (info_value > 24))
                             {
-                                send_lux = 1;
+                                info_value = 1;
                                 test_flag |= 0x08;
 
                             }
@@ -1142,9 +1142,9 @@ namespace WindowsApplication2
                             
                         }
 
-                        // When adaptive mode is off, send_lux still holds the on value from byte
+                        // When adaptive mode is off, info_value still holds the on value from byte
                         // 14.
-                        numericUpDown_default_H.Value = (decimal)send_lux;//首个普通调光 ，菜单2 的adjust_default_H;
+                        numericUpDown_default_H.Value = (decimal)info_value;//首个普通调光 ，菜单2 的adjust_default_H;
                     }
 
 
@@ -1162,37 +1162,37 @@ namespace WindowsApplication2
 
                     // Only the listed fade values map to an entry; any other value leaves the
                     // selection unchanged.
-                    send_lux = (Byte)(read_byte[17] & 0x7F);
-                    if (send_lux == 0)
+                    info_value = (Byte)(read_byte[17] & 0x7F);
+                    if (info_value == 0)
                     {
                         comboBox_gradual_change.SelectedIndex = 0;
                     }
-                    else if (send_lux == 1)
+                    else if (info_value == 1)
                     {
                         comboBox_gradual_change.SelectedIndex = 1;
                     }
 
-                    else if (send_lux == 2)
+                    else if (info_value == 2)
                     {
                         comboBox_gradual_change.SelectedIndex = 2;
                     }
 
-                    else if (send_lux == 5)
+                    else if (info_value == 5)
                     {
                         comboBox_gradual_change.SelectedIndex = 3;
                     }
 
-                    else if (send_lux == 10)
+                    else if (info_value == 10)
                     {
                         comboBox_gradual_change.SelectedIndex = 4;
                     }
 
-                    else if (send_lux == 20)
+                    else if (info_value == 20)
                     {
                         comboBox_gradual_change.SelectedIndex = 5;
                     }
 
-                    else if (send_lux == 50)
+                    else if (info_value == 50)
                     {
                         comboBox_gradual_change.SelectedIndex = 6;
 
@@ -1215,20 +1215,20 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr1.Checked = true;
 
-                            send_lux = (Byte)(read_byte[21]);
+                            info_value = (Byte)(read_byte[21]);
                             // With bit 7 clear the byte is plain minutes. With bit 7 set the low 7
                             // bits count 10-minute units; for example 0x8F is 15, shown as 2 h 30
                             // min.
-                            if ((send_lux & 0x80) == 0x00)
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H1.Value = 0;
-                                numericUpDown_time_ctr_M1.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M1.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H1.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M1.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H1.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M1.Value = (Decimal)((info_value % 6) * 10);
 
                             }
 
@@ -1239,17 +1239,17 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr2.Checked = true;
 
-                            send_lux =(Byte)read_byte[23];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value =(Byte)read_byte[23];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H2.Value = 0;
-                                numericUpDown_time_ctr_M2.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M2.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H2.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M2.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H2.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M2.Value = (Decimal)((info_value % 6) * 10);
 
                             }
                             numericUpDown_time_ctr_P2.Value = (Decimal)read_byte[24];
@@ -1259,17 +1259,17 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr3.Checked = true;
 
-                            send_lux = (Byte)read_byte[25];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value = (Byte)read_byte[25];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H3.Value = 0;
-                                numericUpDown_time_ctr_M3.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M3.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H3.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M3.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H3.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M3.Value = (Decimal)((info_value % 6) * 10);
 
                             }
                             numericUpDown_time_ctr_P3.Value = (Decimal)read_byte[26];
@@ -1278,17 +1278,17 @@ namespace WindowsApplication2
                         if (read_byte[18] >= 4)
                         {
                             checkBox_time_ctr4.Checked = true;
-                            send_lux = (Byte)read_byte[27];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value = (Byte)read_byte[27];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H4.Value = 0;
-                                numericUpDown_time_ctr_M4.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M4.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H4.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M4.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H4.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M4.Value = (Decimal)((info_value % 6) * 10);
 
                             }
 
@@ -1299,17 +1299,17 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr5.Checked = true;
 
-                            send_lux = (Byte)read_byte[29];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value = (Byte)read_byte[29];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H5.Value = 0;
-                                numericUpDown_time_ctr_M5.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M5.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H5.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M5.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H5.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M5.Value = (Decimal)((info_value % 6) * 10);
 
                             }
 
@@ -1319,17 +1319,17 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr6.Checked = true;
 
-                            send_lux = (Byte)read_byte[31];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value = (Byte)read_byte[31];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H6.Value = 0;
-                                numericUpDown_time_ctr_M6.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M6.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H6.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M6.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H6.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M6.Value = (Decimal)((info_value % 6) * 10);
                             }
                             numericUpDown_time_ctr_P6.Value = (Decimal)read_byte[32];
                         }
@@ -1338,17 +1338,17 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr7.Checked = true;
 
-                            send_lux = (Byte)read_byte[33];
-                            if ((send_lux & 0x80) == 0x00)
+                            info_value = (Byte)read_byte[33];
+                            if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H7.Value = 0;
-                                numericUpDown_time_ctr_M7.Value = (Decimal)send_lux;
+                                numericUpDown_time_ctr_M7.Value = (Decimal)info_value;
                             }
                             else
                             {
-                                send_lux &= 0x7F;
-                                numericUpDown_time_ctr_H7.Value = (Decimal)(send_lux / 6);
-                                numericUpDown_time_ctr_M7.Value = (Decimal)((send_lux % 6) * 10);
+                                info_value &= 0x7F;
+                                numericUpDown_time_ctr_H7.Value = (Decimal)(info_value / 6);
+                                numericUpDown_time_ctr_M7.Value = (Decimal)((info_value % 6) * 10);
 
                             }
 
@@ -1375,8 +1375,8 @@ namespace WindowsApplication2
                             checkBox_time_ctr0.Checked = false;
                         }
 
-                        send_lux = (Byte)read_byte[19];
-                        numericUpDown_time_ctr_S0.Value = (Decimal)send_lux;
+                        info_value = (Byte)read_byte[19];
+                        numericUpDown_time_ctr_S0.Value = (Decimal)info_value;
 
                         numericUpDown_time_ctr_P0.Value = (Decimal)read_byte[20];
 
@@ -1655,14 +1655,14 @@ namespace WindowsApplication2
                                 {
                                     serialPort1.ReadLine();
                                 }
-                                send_byte_adj_mode[0] = 0x80;//验证
-                                send_byte_adj_mode[1] = 0x7F;
-                                send_byte_adj_mode[2] = 0xA2;
-                                send_byte_adj_mode[3] = 0x01;
-                                send_byte_adj_mode[4] = 0xDD;
-                                send_byte_adj_mode[5] = 0xDE;
+                                probe_frame[0] = 0x80;//验证
+                                probe_frame[1] = 0x7F;
+                                probe_frame[2] = 0xA2;
+                                probe_frame[3] = 0x01;
+                                probe_frame[4] = 0xDD;
+                                probe_frame[5] = 0xDE;
 
-                                serialPort1.Write(send_byte_adj_mode, 0, 6);
+                                serialPort1.Write(probe_frame, 0, 6);
                                 time1_count = 0;
                                 read_time_out = 30;
                             }
@@ -1862,7 +1862,7 @@ namespace WindowsApplication2
                                     }
 
                                     flag_read_ok = 0;
-                                    read_ok = 0;
+                                    check_sum = 0;
 
                                     cj = read_byte[read_long + 4];
                                     temp = 0;
@@ -1872,11 +1872,11 @@ namespace WindowsApplication2
                                     // data.
                                     while (temp < read_long)
                                     {
-                                        read_ok += read_byte[temp + 4];
+                                        check_sum += read_byte[temp + 4];
                                         temp++;
                                     }
-                                    read_ok += read_long;
-                                    if (read_ok == cj)
+                                    check_sum += read_long;
+                                    if (check_sum == cj)
                                     {
                                         flag_read_ok = 1;
                                         time1_count = 0;
