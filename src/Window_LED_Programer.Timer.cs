@@ -132,7 +132,7 @@ namespace WindowsApplication2
                         // Current setting as a 16-bit big-endian word taken from offsets 0 and 2.
                         // The code treats it as a 0–1023 scale: for example 0x02 0x00 gives 512,
                         // about 50%.
-                        I_set_16_data = (UInt16)(((UInt16)read_byte[send_long] << 8 & 65280) | (UInt16)(read_byte[send_long + 2] & 255));
+                        I_set_16_data = (UInt16)((read_byte[send_long] << 8 & 65280) | (read_byte[send_long + 2] & 255));
 
                         if (I_set_16_data > 1023)
                         {
@@ -155,7 +155,7 @@ namespace WindowsApplication2
                         // The set current is the 0–1023 fraction of the model's maximum, passed
                         // through GetAdjustCurrent. 1023f forces floating division; with the
                         // integer 1023 the fraction would be 0 for every setting below 1023.
-                        p=GetAdjustCurrent((UInt16)comboBox_model.SelectedIndex, (float)(I_set_16_data / 1023f), max_I_buf[0,comboBox_model.SelectedIndex]);
+                        p=GetAdjustCurrent((UInt16)comboBox_model.SelectedIndex, I_set_16_data / 1023f, max_I_buf[0,comboBox_model.SelectedIndex]);
                         textBox_Set100_I.Text = Convert.ToString((UInt16)p);    
                         textBox_min_value.Text = Convert.ToString(read_byte[send_long + 4]);    //最小25%min_voltage
                         
@@ -231,42 +231,42 @@ namespace WindowsApplication2
                                 // these values.
                                 if (read_byte[send_long + 12] >= 0 && read_byte[send_long + 12] <= 10)
                                 {
-                                    numericUpDown_time_ctr_S0.Value = (decimal)read_byte[send_long + 12];    //时控起始，分钟--
+                                    numericUpDown_time_ctr_S0.Value = read_byte[send_long + 12];    //时控起始，分钟--
                                 }
 
                                 if (read_byte[send_long + 14] >= 0 && read_byte[send_long + 14] <= 100)
                                 {
-                                    numericUpDown_time_ctr_P0.Value = (decimal)read_byte[send_long + 14];
+                                    numericUpDown_time_ctr_P0.Value = read_byte[send_long + 14];
                                 }
                                 #region
-                                numericUpDown_time_ctr_H1.Value = (decimal)read_byte[send_long + 16];
-                                numericUpDown_time_ctr_M1.Value = (decimal)read_byte[send_long + 18];
-                                numericUpDown_time_ctr_P1.Value = (decimal)read_byte[send_long + 20];
+                                numericUpDown_time_ctr_H1.Value = read_byte[send_long + 16];
+                                numericUpDown_time_ctr_M1.Value = read_byte[send_long + 18];
+                                numericUpDown_time_ctr_P1.Value = read_byte[send_long + 20];
 
-                                numericUpDown_time_ctr_H2.Value = (decimal)read_byte[send_long + 22];
-                                numericUpDown_time_ctr_M2.Value = (decimal)read_byte[send_long + 24];
-                                numericUpDown_time_ctr_P2.Value = (decimal)read_byte[send_long + 26];
+                                numericUpDown_time_ctr_H2.Value = read_byte[send_long + 22];
+                                numericUpDown_time_ctr_M2.Value = read_byte[send_long + 24];
+                                numericUpDown_time_ctr_P2.Value = read_byte[send_long + 26];
 
-                                numericUpDown_time_ctr_H3.Value = (decimal)read_byte[send_long + 28];
-                                numericUpDown_time_ctr_M3.Value = (decimal)read_byte[send_long + 30];
-                                numericUpDown_time_ctr_P3.Value = (decimal)read_byte[send_long + 32];
+                                numericUpDown_time_ctr_H3.Value = read_byte[send_long + 28];
+                                numericUpDown_time_ctr_M3.Value = read_byte[send_long + 30];
+                                numericUpDown_time_ctr_P3.Value = read_byte[send_long + 32];
 
-                                numericUpDown_time_ctr_H4.Value = (decimal)read_byte[send_long + 34];
-                                numericUpDown_time_ctr_M4.Value = (decimal)read_byte[send_long + 36];
-                                numericUpDown_time_ctr_P4.Value = (decimal)read_byte[send_long + 38];
+                                numericUpDown_time_ctr_H4.Value = read_byte[send_long + 34];
+                                numericUpDown_time_ctr_M4.Value = read_byte[send_long + 36];
+                                numericUpDown_time_ctr_P4.Value = read_byte[send_long + 38];
 
-                                numericUpDown_time_ctr_H5.Value = (decimal)read_byte[send_long + 40];
-                                numericUpDown_time_ctr_M5.Value = (decimal)read_byte[send_long + 42];
-                                numericUpDown_time_ctr_P5.Value = (decimal)read_byte[send_long + 44];
+                                numericUpDown_time_ctr_H5.Value = read_byte[send_long + 40];
+                                numericUpDown_time_ctr_M5.Value = read_byte[send_long + 42];
+                                numericUpDown_time_ctr_P5.Value = read_byte[send_long + 44];
 
-                                numericUpDown_time_ctr_H6.Value = (decimal)read_byte[send_long + 46];
-                                numericUpDown_time_ctr_M6.Value = (decimal)read_byte[send_long + 48];
-                                numericUpDown_time_ctr_P6.Value = (decimal)read_byte[send_long + 50];
+                                numericUpDown_time_ctr_H6.Value = read_byte[send_long + 46];
+                                numericUpDown_time_ctr_M6.Value = read_byte[send_long + 48];
+                                numericUpDown_time_ctr_P6.Value = read_byte[send_long + 50];
 
 
-                                numericUpDown_time_ctr_H7.Value = (decimal)read_byte[send_long + 52];
-                                numericUpDown_time_ctr_M7.Value = (decimal)read_byte[send_long + 54];
-                                numericUpDown_time_ctr_P7.Value = (decimal)read_byte[send_long + 56];
+                                numericUpDown_time_ctr_H7.Value = read_byte[send_long + 52];
+                                numericUpDown_time_ctr_M7.Value = read_byte[send_long + 54];
+                                numericUpDown_time_ctr_P7.Value = read_byte[send_long + 56];
                                 #endregion
                             }
                         }
@@ -309,9 +309,9 @@ namespace WindowsApplication2
                         if (read_byte[send_long + 130] <= 15 && read_byte[send_long + 130] > 0)
                         {
                             if (checkBox_update_time_dimming.Checked == true)
-                                numericUpDown1_adaptRefDay.Value = (decimal)read_byte[send_long + 130];
+                                numericUpDown1_adaptRefDay.Value = read_byte[send_long + 130];
                             if (checkBox_enable_midnight.Checked == true)
-                                numericUpDown_refDay2.Value = (decimal)read_byte[send_long + 130];
+                                numericUpDown_refDay2.Value = read_byte[send_long + 130];
 
                         }
                         else
@@ -335,10 +335,10 @@ namespace WindowsApplication2
                             else
                                 comboBox_MiddTime.Text += Convert.ToString(cj) + ":";
 
-                            if (((Byte)(temp & 3)) == 0)
+                            if ((temp & 3) == 0)
                                 comboBox_MiddTime.Text += "00";
                             else
-                                comboBox_MiddTime.Text += Convert.ToString((Byte)((temp & 3) * 15));
+                                comboBox_MiddTime.Text += Convert.ToString((temp & 3) * 15);
 
 
                         }
@@ -351,11 +351,11 @@ namespace WindowsApplication2
                             temp = read_byte[send_long + 134];
                             cj = (Byte)(temp & 0x0F);
 
-                            comboBox_initialTime_Hour.Text = Convert.ToString((Byte)(((temp & 0xF0) >> 4) + 7));
+                            comboBox_initialTime_Hour.Text = Convert.ToString(((temp & 0xF0) >> 4) + 7);
                             if (cj == 0)
                                 comboBox_initialTime_Minute.Text = "00";
                             else
-                                comboBox_initialTime_Minute.Text = Convert.ToString((Byte)(cj * 5));
+                                comboBox_initialTime_Minute.Text = Convert.ToString(cj * 5);
 
 
                         }
@@ -832,7 +832,7 @@ namespace WindowsApplication2
                         // again. Each successful configure adds one to the session count.
                         label_connect_status.ForeColor = Color.Red;
                         u32ProgramTimes++;
-                        tb_programTimes.Text = label_connect_status.Text + "：" + Convert.ToString(u32ProgramTimes.ToString() + " 次");
+                        tb_programTimes.Text = label_connect_status.Text + "：" + u32ProgramTimes.ToString() + " 次";
                     #endregion
                 }
                 else if (flag_read_ok == 12)
@@ -1002,10 +1002,10 @@ namespace WindowsApplication2
 
 
                     //驱动最大电流
-                    info_value = (UInt16)(((UInt16)read_byte[5] << 8 & 0xFF00) | (UInt16)(read_byte[6] & 0xFF));
+                    info_value = (UInt16)((read_byte[5] << 8 & 0xFF00) | (read_byte[6] & 0xFF));
                     // The word from bytes 5–6 is overwritten straight away, so the maximum current
                     // comes from bytes 7–8, in mA; for example 0x05DC is 1500, shown as 1.5.
-                    info_value = (UInt16)(((UInt16)read_byte[7] << 8 & 0xFF00) | (UInt16)(read_byte[8] & 0xFF));
+                    info_value = (UInt16)((read_byte[7] << 8 & 0xFF00) | (read_byte[8] & 0xFF));
                     textBox_Max_I.Text = Convert.ToString((float)(info_value / 1000.0));   //mA--转换为A;
 
                             // 调光策略
@@ -1049,7 +1049,7 @@ namespace WindowsApplication2
                     }
                     // The low 7 bits times 10 give the soft-start value; for example 0x85 has the
                     // enable bit set and the value 50.
-                    comboBox_soft_start_value.Text = Convert.ToString((UInt16)((read_byte[10]&0x7F) * 10));
+                    comboBox_soft_start_value.Text = Convert.ToString((read_byte[10]&0x7F) * 10);
 
 
                     //驱动实际功率计算设置
@@ -1093,7 +1093,7 @@ namespace WindowsApplication2
                     textBox_min_value.Text = Convert.ToString(info_value);
 
 
-                    info_value = (Byte)read_byte[13];
+                    info_value = read_byte[13];
                     if (info_value > 100)
                     {
                         info_value = 10;
@@ -1101,7 +1101,7 @@ namespace WindowsApplication2
                     textBox_off_value.Text = Convert.ToString(info_value);
 
 
-                    info_value = (Byte)read_byte[14];
+                    info_value = read_byte[14];
                     if (info_value > 100)
                     {
                         info_value = 10;
@@ -1126,7 +1126,7 @@ namespace WindowsApplication2
                                 test_flag |= 0x08;
 
                             }
-                            numericUpDown_Reference_days.Value = (decimal)info_value;  //参考的总天数；
+                            numericUpDown_Reference_days.Value = info_value;  //参考的总天数；
                             
                             info_value = (Byte)(read_byte[16] & 0x1F);//首个普通调光时长；
                             if ((info_value < 1) || (info_value > 24))
@@ -1144,7 +1144,7 @@ namespace WindowsApplication2
 
                         // When adaptive mode is off, info_value still holds the on value from byte
                         // 14.
-                        numericUpDown_default_H.Value = (decimal)info_value;//首个普通调光 ，菜单2 的adjust_default_H;
+                        numericUpDown_default_H.Value = info_value;//首个普通调光 ，菜单2 的adjust_default_H;
                     }
 
 
@@ -1215,144 +1215,144 @@ namespace WindowsApplication2
                         {
                             checkBox_time_ctr1.Checked = true;
 
-                            info_value = (Byte)(read_byte[21]);
+                            info_value = read_byte[21];
                             // With bit 7 clear the byte is plain minutes. With bit 7 set the low 7
                             // bits count 10-minute units; for example 0x8F is 15, shown as 2 h 30
                             // min.
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H1.Value = 0;
-                                numericUpDown_time_ctr_M1.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M1.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H1.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M1.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H1.Value = info_value / 6;
+                                numericUpDown_time_ctr_M1.Value = (info_value % 6) * 10;
 
                             }
 
-                            numericUpDown_time_ctr_P1.Value = (Decimal)read_byte[22];
+                            numericUpDown_time_ctr_P1.Value = read_byte[22];
 
                         }
                         if (read_byte[18] >= 2)
                         {
                             checkBox_time_ctr2.Checked = true;
 
-                            info_value =(Byte)read_byte[23];
+                            info_value = read_byte[23];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H2.Value = 0;
-                                numericUpDown_time_ctr_M2.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M2.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H2.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M2.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H2.Value = info_value / 6;
+                                numericUpDown_time_ctr_M2.Value = (info_value % 6) * 10;
 
                             }
-                            numericUpDown_time_ctr_P2.Value = (Decimal)read_byte[24];
+                            numericUpDown_time_ctr_P2.Value = read_byte[24];
                         }
 
                         if (read_byte[18] >= 3)
                         {
                             checkBox_time_ctr3.Checked = true;
 
-                            info_value = (Byte)read_byte[25];
+                            info_value = read_byte[25];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H3.Value = 0;
-                                numericUpDown_time_ctr_M3.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M3.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H3.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M3.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H3.Value = info_value / 6;
+                                numericUpDown_time_ctr_M3.Value = (info_value % 6) * 10;
 
                             }
-                            numericUpDown_time_ctr_P3.Value = (Decimal)read_byte[26];
+                            numericUpDown_time_ctr_P3.Value = read_byte[26];
                         }
 
                         if (read_byte[18] >= 4)
                         {
                             checkBox_time_ctr4.Checked = true;
-                            info_value = (Byte)read_byte[27];
+                            info_value = read_byte[27];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H4.Value = 0;
-                                numericUpDown_time_ctr_M4.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M4.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H4.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M4.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H4.Value = info_value / 6;
+                                numericUpDown_time_ctr_M4.Value = (info_value % 6) * 10;
 
                             }
 
-                            numericUpDown_time_ctr_P4.Value = (Decimal)read_byte[28];
+                            numericUpDown_time_ctr_P4.Value = read_byte[28];
                         }
 
                         if (read_byte[18] >= 5)
                         {
                             checkBox_time_ctr5.Checked = true;
 
-                            info_value = (Byte)read_byte[29];
+                            info_value = read_byte[29];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H5.Value = 0;
-                                numericUpDown_time_ctr_M5.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M5.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H5.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M5.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H5.Value = info_value / 6;
+                                numericUpDown_time_ctr_M5.Value = (info_value % 6) * 10;
 
                             }
 
-                            numericUpDown_time_ctr_P5.Value = (Decimal)read_byte[30];
+                            numericUpDown_time_ctr_P5.Value = read_byte[30];
                         }
                         if (read_byte[18] >= 6)
                         {
                             checkBox_time_ctr6.Checked = true;
 
-                            info_value = (Byte)read_byte[31];
+                            info_value = read_byte[31];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H6.Value = 0;
-                                numericUpDown_time_ctr_M6.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M6.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H6.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M6.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H6.Value = info_value / 6;
+                                numericUpDown_time_ctr_M6.Value = (info_value % 6) * 10;
                             }
-                            numericUpDown_time_ctr_P6.Value = (Decimal)read_byte[32];
+                            numericUpDown_time_ctr_P6.Value = read_byte[32];
                         }
 
                         if (read_byte[18] >= 7)
                         {
                             checkBox_time_ctr7.Checked = true;
 
-                            info_value = (Byte)read_byte[33];
+                            info_value = read_byte[33];
                             if ((info_value & 0x80) == 0x00)
                             {
                                 numericUpDown_time_ctr_H7.Value = 0;
-                                numericUpDown_time_ctr_M7.Value = (Decimal)info_value;
+                                numericUpDown_time_ctr_M7.Value = info_value;
                             }
                             else
                             {
                                 info_value &= 0x7F;
-                                numericUpDown_time_ctr_H7.Value = (Decimal)(info_value / 6);
-                                numericUpDown_time_ctr_M7.Value = (Decimal)((info_value % 6) * 10);
+                                numericUpDown_time_ctr_H7.Value = info_value / 6;
+                                numericUpDown_time_ctr_M7.Value = (info_value % 6) * 10;
 
                             }
 
-                            numericUpDown_time_ctr_P7.Value = (Decimal)read_byte[34];
+                            numericUpDown_time_ctr_P7.Value = read_byte[34];
                         }
 
                         // More than 7 steps is an error; the count is capped at 7 so the offset
@@ -1375,10 +1375,9 @@ namespace WindowsApplication2
                             checkBox_time_ctr0.Checked = false;
                         }
 
-                        info_value = (Byte)read_byte[19];
-                        numericUpDown_time_ctr_S0.Value = (Decimal)info_value;
+                        numericUpDown_time_ctr_S0.Value = read_byte[19];
 
-                        numericUpDown_time_ctr_P0.Value = (Decimal)read_byte[20];
+                        numericUpDown_time_ctr_P0.Value = read_byte[20];
 
                         #region 光强补偿
                         // The compensation block starts right after the last step, at 23 +
@@ -1792,20 +1791,16 @@ namespace WindowsApplication2
                     else
                     {
                         read_num_now = 0;
-                        temp = (Byte)serialPort1.ReadByte();
-                        read_byte[read_num_now] = temp;
+                        read_byte[read_num_now] = (byte)serialPort1.ReadByte();
                         read_num_now++;
 
-                        temp = (Byte)serialPort1.ReadByte();
-                        read_byte[read_num_now] = temp;
+                        read_byte[read_num_now] = (byte)serialPort1.ReadByte();
                         read_num_now++;
 
-                        temp = (Byte)serialPort1.ReadByte();
-                        read_byte[read_num_now] = temp;
+                        read_byte[read_num_now] = (byte)serialPort1.ReadByte();
                         read_num_now++;
 
-                        temp = (Byte)serialPort1.ReadByte();
-                        read_byte[read_num_now] = temp;
+                        read_byte[read_num_now] = (byte)serialPort1.ReadByte();
                         read_num_now++;
                         // Header 0x80 0x7F 0xAD, then a length byte of 0x14–0x3E, then the data
                         // and a checksum byte.
@@ -1932,7 +1927,7 @@ namespace WindowsApplication2
                         // One more byte is read before the buffer is cleared, only when one is
                         // waiting: ReadByte would block with no read timeout set.
                         if (serialPort1.BytesToRead > 0)
-                            temp = (Byte)(serialPort1.ReadByte());
+                            serialPort1.ReadByte();
                     }
                     // Leftover input is discarded, so a late partial reply is not mixed into the
                     // next read.
