@@ -125,9 +125,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf.Length != 0))
@@ -179,9 +179,9 @@ namespace WindowsApplication2
                             {
                                 str_buf += char_buf;
                             }
-                            else if ((char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                            else if ((char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -212,9 +212,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -243,9 +243,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -274,9 +274,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -305,9 +305,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -350,9 +350,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -394,9 +394,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -426,9 +426,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -458,9 +458,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -488,9 +488,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -518,9 +518,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -562,9 +562,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -620,9 +620,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if ((char_buf == ',') && (str_buf != ""))
@@ -668,9 +668,9 @@ namespace WindowsApplication2
                                 str_buf += char_buf;
                             }
                             else if ((char_buf == ' ')
-                                     || (char_buf == (byte)'\n')
-                                     || (char_buf == (byte)'\r')
-                                     || (char_buf == (byte)'\t'))
+                                     || (char_buf == '\n')
+                                     || (char_buf == '\r')
+                                     || (char_buf == '\t'))
                             {
                             }
                             else if (((char_buf == '*')
@@ -799,7 +799,7 @@ namespace WindowsApplication2
                             else if (bVSVer)
                             {
                                 //VS保护点设置条件->(实际配置保护点-TC装配时闸值)
-                                textBox_OTP.Text = Convert.ToString(((byte)otp_buf[selected_series % 3, selected_model % 300]) - DeltaTC);
+                                textBox_OTP.Text = Convert.ToString(otp_buf[selected_series % 3, selected_model % 300] - DeltaTC);
                             }
                             else
                             {
